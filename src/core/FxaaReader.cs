@@ -8,17 +8,17 @@ namespace FXAA_Tool
     {
         public void ReadGameList()
         {
-            if (File.Exists(UserFiles.GameListFile))
+            if (File.Exists(FxaaStrings.GameListFile))
             {
                 try
                 {
-                    using (StreamReader sr = new StreamReader(UserFiles.GameListFile))
+                    using (StreamReader sr = new StreamReader(FxaaStrings.GameListFile))
                     {
                         string line;
 
                         while ((line = sr.ReadLine()) != null)
                         {
-                            UserFiles.GameList.Add(line);
+                            FxaaStrings.GameList.Add(line);
                         }
 
                         sr.Close();
@@ -33,14 +33,14 @@ namespace FXAA_Tool
 
         public void ReadUserSettings()
         {
-            if (File.Exists(UserFiles.userSettings))
+            if (File.Exists(FxaaStrings.userSettings))
             {
                 try
                 {
                     int isReading = 0;
                     string readLine;
 
-                    using (StreamReader sr = new StreamReader(UserFiles.userSettings))
+                    using (StreamReader sr = new StreamReader(FxaaStrings.userSettings))
                     {
                         while ((readLine = sr.ReadLine()) != null)
                         {

@@ -7,9 +7,9 @@ namespace FXAA_Tool
         protected string SharpenColumns = "UsePreSharpen, UsePostSharpen, UseHighQualitySharpen, AverageBlur, CoefficientsBlur, SharpenEdge, SharpenContour, PostSharpen";
         protected string BloomColumns = "UseBloom, BloomPreset, BloomThreshold, BloomWidth, BloomPower, UseBloomPreset";
         protected string HdrColumns = "UseHDR, HDRPower, HDRRadius";
-        protected string ToneMapColumns = "Gamma, Exposure, Saturation, Bleach, Defog, UseToneMap, BlueShift, FogColor";
+        protected string ToneMapColumns = "Gamma, Exposure, Saturation, Bleach, Defog, UseToneMap, BlueShift";
         protected string TechniColorColumns = "UseTechniColor, TechniAmount, TechniPower, RedNegativeAmount, GreenNegativeAmount, BlueNegativeAmount";
-        protected string SepiaColumns = "UseSepia, SepiaPower, GreyPower, ColorTone";
+        protected string SepiaColumns = "UseSepia, SepiaPower, GreyPower";
         protected string NoiseColumns = "UseNoise, NoiseMode, NoiseStrength, NoiseIntensity, LineIntensity, LineAmount";
         protected string RadialColumns = "UseRadial, RadialStrength, RadialWidth";
         protected string ScanLinesColumns = "UseScanLines, ScanLineColor, ScanLineWidth, ScanLinePower";

@@ -1,0 +1,98 @@
+using System;
+using System.Collections.Generic;
+using System.Data.SQLite;
+using System.Linq;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using FXAA_Tool;
+
+namespace FXAA_Tool.Tests
+{
+    /// <summary>
+    /// A fresh folder under the test output, holding a copy of the shipped FXAA.s3db.
+    /// It becomes the working folder (SQLite.cs opens FXAA.s3db there) and the tool's folder (FxaaPath).
+    /// Every modal dialog shown on the test's thread is answered OK; a message box's text is kept in Messages.
+    /// </summary>
+    internal class TestDb
+    {
+        public string Folder { get; private set; }
+        public List<string> Messages = new List<string>();
+        private readonly Timer answerer = new Timer { Interval = 100 };
+
+        public TestDb()
+        {
+            Folder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "work", Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(Folder);
+            File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "FXAA.s3db"), Path.Combine(Folder, "FXAA.s3db"));
+            Directory.SetCurrentDirectory(Folder);
+            FxaaStrings.FxaaPath = Folder;
+            answerer.Tick += AnswerDialogs;
+            answerer.Start();
+        }
+
+        private void AnswerDialogs(object sender, EventArgs e)
+        {
+            foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+            {
+                FieldInfo text = dialog.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                if (text != null)
+                {
+                    Messages.Add((string)text.GetValue(dialog));
+                }
+                dialog.DialogResult = DialogResult.OK;
+            }
+        }
+
+        public void Exec(string sql)
+        {
+            using (var connection = new SQLiteConnection("URI=file:FXAA.s3db"))
+            {
+                connection.Open();
+                using (var command = new SQLiteCommand(sql, connection))
+                {
+                    command.ExecuteNonQuery();
+                }
+            }
+        }
+
+        public object Scalar(string sql)
+        {
+            using (var connection = new SQLiteConnection("URI=file:FXAA.s3db"))
+            {
+                connection.Open();
+                using (var command = new SQLiteCommand(sql, connection))
+                {
+                    return command.ExecuteScalar();
+                }
+            }
+        }
+
+        /// <summary>
+        /// A game row in GameList and in the tables the shipped database has, with their defaults.
+        /// </summary>
+        public void AddGame(int id, string name)
+        {
+            Exec("INSERT INTO GameList (GameId, GameName, GamePath) VALUES (" + id + ", '" + name + "', '" + Folder + "')");
+            foreach (string table in new[] { "FXAA", "Sharpen", "Bloom", "HDR", "ToneMap", "TechniColor", "Sepia", "Vignette", "Anaglyph", "FinalLimiter", "SplitScreen" })
+            {
+                Exec("INSERT INTO " + table + " (GameId) VALUES (" + id + ")");
+            }
+        }
+
+        public static T Control<T>(Form1 form, string name)
+        {
+            return (T)typeof(Form1).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        public static void Call(Form1 form, string method, params object[] args)
+        {
+            typeof(Form1).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, args);
+        }
+
+        public static void Select(Form1 form, string game)
+        {
+            Control<ComboBox>(form, "GameListBox").SelectedItem = game;
+        }
+    }
+}
