@@ -69,15 +69,19 @@ namespace FXAA_Tool.Tests
         }
 
         /// <summary>
-        /// A game row in GameList and in the tables the shipped database has, with their defaults.
+        /// A game row in GameList and in the tables the shipped database has, with their defaults,
+        /// and its folder (with an injFX_Settings folder) under Folder. Returns the game's folder.
         /// </summary>
-        public void AddGame(int id, string name)
+        public string AddGame(int id, string name)
         {
-            Exec("INSERT INTO GameList (GameId, GameName, GamePath) VALUES (" + id + ", '" + name + "', '" + Folder + "')");
+            string gamePath = Path.Combine(Folder, name);
+            Directory.CreateDirectory(Path.Combine(gamePath, "injFX_Settings"));
+            Exec("INSERT INTO GameList (GameId, GameName, GamePath) VALUES (" + id + ", '" + name + "', '" + gamePath + "')");
             foreach (string table in new[] { "FXAA", "Sharpen", "Bloom", "HDR", "ToneMap", "TechniColor", "Sepia", "Vignette", "Anaglyph", "FinalLimiter", "SplitScreen" })
             {
                 Exec("INSERT INTO " + table + " (GameId) VALUES (" + id + ")");
             }
+            return gamePath;
         }
 
         public static T Control<T>(Form1 form, string name)
@@ -88,6 +92,15 @@ namespace FXAA_Tool.Tests
         public static void Call(Form1 form, string method, params object[] args)
         {
             typeof(Form1).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, args);
+        }
+
+        /// <summary>
+        /// Moves a slider as a user does: its value, then its Scroll handler.
+        /// </summary>
+        public static void Slide(Form1 form, string bar, int value)
+        {
+            Control<TrackBar>(form, bar).Value = value;
+            Call(form, bar + "_Scroll", form, EventArgs.Empty);
         }
 
         public static void Select(Form1 form, string game)
