@@ -19,6 +19,7 @@ namespace FXAA_Tool.Tests
         public string Folder { get; private set; }
         public List<string> Messages = new List<string>();
         private readonly Timer answerer = new Timer { Interval = 100 };
+        private static TestDb current;
 
         public TestDb()
         {
@@ -27,12 +28,18 @@ namespace FXAA_Tool.Tests
             File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "FXAA.s3db"), Path.Combine(Folder, "FXAA.s3db"));
             Directory.SetCurrentDirectory(Folder);
             FxaaStrings.FxaaPath = Folder;
+            current = this;
             answerer.Tick += AnswerDialogs;
             answerer.Start();
         }
 
         private void AnswerDialogs(object sender, EventArgs e)
         {
+            if (current != this)
+            {
+                answerer.Stop();
+                return;
+            }
             foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
             {
                 FieldInfo text = dialog.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
@@ -41,6 +48,19 @@ namespace FXAA_Tool.Tests
                     Messages.Add((string)text.GetValue(dialog));
                 }
                 dialog.DialogResult = DialogResult.OK;
+            }
+        }
+
+        /// <summary>
+        /// Stand-ins for the shader suite's files in the tool's folder, each holding its own name.
+        /// </summary>
+        public void MakeSuite()
+        {
+            Directory.CreateDirectory(Path.Combine(Folder, "injFX_Shaders"));
+            File.WriteAllText(Path.Combine(Folder, "injFX_Shaders", "FXAA.h"), "FXAA.h");
+            foreach (string file in new[] { "d3d8.dll", "d3d9.dll", "dxgi.dll", "enbconvertor.ini", "shader.fx", "shader.hlsl" })
+            {
+                File.WriteAllText(Path.Combine(Folder, file), file);
             }
         }
 

@@ -16,7 +16,7 @@ namespace FXAA_Tool
         private string ShaderPath = "injFX_Shaders";
 
         // http://msdn.microsoft.com/en-us/library/windows/desktop/aa363866.aspx
-        [DllImport("kernel32.dll", EntryPoint = "CreateSymbolicLink")]
+        [DllImport("kernel32.dll", EntryPoint = "CreateSymbolicLink", SetLastError = true)]
         private static extern bool CreateSymbolicLink(string lpSymlinkFileName, string lpTargetFileName, int dwFlags);
 
         const int targetIsADirectory = 1;   

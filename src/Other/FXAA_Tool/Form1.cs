@@ -31,8 +31,50 @@ namespace FXAA_Tool
             FxaaStrings.GameList.Clear();
         }
 
+        /// <summary>
+        /// Adds the game whose executable is given with the settings shown, links the tool's files
+        /// into its folder, writes its settings file and selects it.
+        /// </summary>
+        private void AddProfile(string executable)
+        {
+            FxaaStrings.GameName = Path.GetFileNameWithoutExtension(executable);
+            FxaaStrings.GamePath = Path.GetDirectoryName(executable);
+            SQLite sqlite = new SQLite();
+            sqlite.RunQuery("AddNewGame");
+            sqlite.RunQuery("GetGameId");
+            FxaaStrings.GameId = FxaaStrings.INT32_QueryResultList[0];
+            FxaaStrings.INT32_QueryResultList.Clear();
+            new SQLite().StoreGameSettings();
+
+            FxaaWriter writer = new FxaaWriter();
+            writer.WriteToGameDir();
+            new FxaaStrings().CheckDirectories();
+            writer.WriteFxaaSettings();
+
+            FillGameList();
+            GameListBox.SelectedItem = FxaaStrings.GameName;
+        }
+
+        /// <summary>
+        /// Moves the selected game's links and settings from its folder to the folder of the executable given.
+        /// </summary>
+        private void EditGamePath(string executable)
+        {
+            FxaaWriter writer = new FxaaWriter();
+            writer.RemoveFromGameDir();
+            FxaaStrings.GamePath = Path.GetDirectoryName(executable);
+            new SQLite().RunQuery("UpdateGamePath");
+            writer.WriteToGameDir();
+            new FxaaStrings().CheckDirectories();
+            writer.WriteFxaaSettings();
+        }
+
         private void GameListBox_SelectedIndexChanged(object sender, EventArgs e)
         {
+            if (GameListBox.SelectedIndex == -1)
+            {
+                return;
+            }
             FxaaStrings.GameName = GameListBox.Text;
             SQLite sqlite = new SQLite();
             sqlite.RunQuery("GetGameId");
@@ -281,6 +323,14 @@ namespace FXAA_Tool
 
         private void AddGame_Click(object sender, EventArgs e)
         {
+            using (OpenFileDialog dialog = new OpenFileDialog())
+            {
+                dialog.Filter = "Game executable (*.exe)|*.exe";
+                if (dialog.ShowDialog() == DialogResult.OK)
+                {
+                    AddProfile(dialog.FileName);
+                }
+            }
         }
 
         private void AnaglyphBlueBar_MouseHover(object sender, MouseEventArgs e)
@@ -482,6 +532,18 @@ namespace FXAA_Tool
 
         private void EditPath_Click(object sender, EventArgs e)
         {
+            if (FxaaStrings.GameId == 1)
+            {
+                return;
+            }
+            using (OpenFileDialog dialog = new OpenFileDialog())
+            {
+                dialog.Filter = "Game executable (*.exe)|*.exe";
+                if (dialog.ShowDialog() == DialogResult.OK)
+                {
+                    EditGamePath(dialog.FileName);
+                }
+            }
         }
 
         private void ExportButton_Click(object sender, EventArgs e)
@@ -686,6 +748,14 @@ namespace FXAA_Tool
 
         private void RemoveGame_Click(object sender, EventArgs e)
         {
+            if (FxaaStrings.GameId == 1)
+            {
+                return;
+            }
+            new SQLite().DeleteGameSettings();
+            new FxaaWriter().RemoveFromGameDir();
+            FillGameList();
+            GameListBox.SelectedIndex = 0;
         }
 
         private void RestoreButton_Click(object sender, EventArgs e)
