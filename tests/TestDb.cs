@@ -10,7 +10,7 @@ using FXAA_Tool;
 namespace FXAA_Tool.Tests
 {
     /// <summary>
-    /// A fresh folder under the test output, holding a copy of the shipped FXAA.s3db.
+    /// A fresh folder under the test output, holding a copy of the shipped FXAA.s3db and a profiles folder, as the build lays out the tool's folder.
     /// It becomes the working folder (SQLite.cs opens FXAA.s3db there) and the tool's folder (FxaaPath).
     /// Every modal dialog shown on the test's thread is answered OK; a message box's text is kept in Messages.
     /// </summary>
@@ -24,7 +24,7 @@ namespace FXAA_Tool.Tests
         public TestDb()
         {
             Folder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "work", Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(Folder);
+            Directory.CreateDirectory(Path.Combine(Folder, "profiles"));
             File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "FXAA.s3db"), Path.Combine(Folder, "FXAA.s3db"));
             Directory.SetCurrentDirectory(Folder);
             FxaaStrings.FxaaPath = Folder;

@@ -69,6 +69,53 @@ namespace FXAA_Tool
             writer.WriteFxaaSettings();
         }
 
+        /// <summary>
+        /// Reads a profile and stores its settings for the game it names, adding that game
+        /// (asking for its executable) when it is not in the list; then selects the game.
+        /// </summary>
+        private void ImportProfile(string profile)
+        {
+            FxaaStrings.GameProfile = profile;
+            try
+            {
+                new ProfileShare().ProfileImport();
+            }
+            catch (Exception)
+            {
+                // ProfileImport has logged the error and shown its message.
+            }
+            if (!FxaaStrings.OkSoFar)
+            {
+                GameListBox_SelectedIndexChanged(GameListBox, EventArgs.Empty);
+                return;
+            }
+
+            CheckSettings();
+            ShowSettings();
+            if (GameListBox.Items.Contains(FxaaStrings.GameName))
+            {
+                new SQLite().RunQuery("GetGameId");
+                FxaaStrings.GameId = FxaaStrings.INT32_QueryResultList[0];
+                FxaaStrings.INT32_QueryResultList.Clear();
+                new SQLite().UpdateGameSettings();
+                GameListBox.SelectedItem = FxaaStrings.GameName;
+                return;
+            }
+            using (OpenFileDialog dialog = new OpenFileDialog())
+            {
+                dialog.Filter = "Game executable (*.exe)|*.exe";
+                dialog.Title = "Executable of " + FxaaStrings.GameName;
+                if (dialog.ShowDialog() == DialogResult.OK)
+                {
+                    AddProfile(dialog.FileName);
+                }
+                else
+                {
+                    GameListBox_SelectedIndexChanged(GameListBox, EventArgs.Empty);
+                }
+            }
+        }
+
         private void GameListBox_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (GameListBox.SelectedIndex == -1)
@@ -548,6 +595,8 @@ namespace FXAA_Tool
 
         private void ExportButton_Click(object sender, EventArgs e)
         {
+            new ProfileShare().ProfileExport();
+            MessageBox.Show("Profile exported to: " + FxaaStrings.GameProfile);
         }
 
         private void ExposureBar_MouseHover(object sender, MouseEventArgs e)
@@ -618,6 +667,15 @@ namespace FXAA_Tool
 
         private void ImportButton_Click(object sender, EventArgs e)
         {
+            using (OpenFileDialog dialog = new OpenFileDialog())
+            {
+                dialog.Filter = "FXAA Tool profile (*.profile)|*.profile";
+                dialog.InitialDirectory = FxaaStrings.FxaaPath + "\\profiles";
+                if (dialog.ShowDialog() == DialogResult.OK)
+                {
+                    ImportProfile(dialog.FileName);
+                }
+            }
         }
 
         private void LimiterMaxStrengthBar_MouseHover(object sender, MouseEventArgs e)
