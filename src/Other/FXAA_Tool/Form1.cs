@@ -39,11 +39,8 @@ namespace FXAA_Tool
         {
             FxaaStrings.GameName = Path.GetFileNameWithoutExtension(executable);
             FxaaStrings.GamePath = Path.GetDirectoryName(executable);
-            SQLite sqlite = new SQLite();
-            sqlite.RunQuery("AddNewGame");
-            sqlite.RunQuery("GetGameId");
-            FxaaStrings.GameId = FxaaStrings.INT32_QueryResultList[0];
-            FxaaStrings.INT32_QueryResultList.Clear();
+            new SQLite().RunQuery("AddNewGame");
+            ReadGameId();
             new SQLite().StoreGameSettings();
 
             FxaaWriter writer = new FxaaWriter();
@@ -94,25 +91,42 @@ namespace FXAA_Tool
             ShowSettings();
             if (GameListBox.Items.Contains(FxaaStrings.GameName))
             {
-                new SQLite().RunQuery("GetGameId");
-                FxaaStrings.GameId = FxaaStrings.INT32_QueryResultList[0];
-                FxaaStrings.INT32_QueryResultList.Clear();
+                ReadGameId();
                 new SQLite().UpdateGameSettings();
                 GameListBox.SelectedItem = FxaaStrings.GameName;
                 return;
             }
+            string executable = AskForExecutable("Executable of " + FxaaStrings.GameName);
+            if (executable != null)
+            {
+                AddProfile(executable);
+            }
+            else
+            {
+                GameListBox_SelectedIndexChanged(GameListBox, EventArgs.Empty);
+            }
+        }
+
+        /// <summary>
+        /// Sets FxaaStrings.GameId to the stored id of FxaaStrings.GameName.
+        /// </summary>
+        private static void ReadGameId()
+        {
+            new SQLite().RunQuery("GetGameId");
+            FxaaStrings.GameId = FxaaStrings.INT32_QueryResultList[0];
+            FxaaStrings.INT32_QueryResultList.Clear();
+        }
+
+        /// <summary>
+        /// Asks for a game's executable: its path, or null when the dialog is cancelled.
+        /// </summary>
+        private static string AskForExecutable(string title)
+        {
             using (OpenFileDialog dialog = new OpenFileDialog())
             {
                 dialog.Filter = "Game executable (*.exe)|*.exe";
-                dialog.Title = "Executable of " + FxaaStrings.GameName;
-                if (dialog.ShowDialog() == DialogResult.OK)
-                {
-                    AddProfile(dialog.FileName);
-                }
-                else
-                {
-                    GameListBox_SelectedIndexChanged(GameListBox, EventArgs.Empty);
-                }
+                dialog.Title = title;
+                return dialog.ShowDialog() == DialogResult.OK ? dialog.FileName : null;
             }
         }
 
@@ -123,11 +137,8 @@ namespace FXAA_Tool
                 return;
             }
             FxaaStrings.GameName = GameListBox.Text;
-            SQLite sqlite = new SQLite();
-            sqlite.RunQuery("GetGameId");
-            FxaaStrings.GameId = FxaaStrings.INT32_QueryResultList[0];
-            FxaaStrings.INT32_QueryResultList.Clear();
-            sqlite.RunQuery("GetGamePath");
+            ReadGameId();
+            new SQLite().RunQuery("GetGamePath");
             FxaaStrings.GamePath = FxaaStrings.STRING_QueryResultList[0];
             FxaaStrings.STRING_QueryResultList.Clear();
             new FxaaStrings().CheckDirectories();
@@ -370,13 +381,10 @@ namespace FXAA_Tool
 
         private void AddGame_Click(object sender, EventArgs e)
         {
-            using (OpenFileDialog dialog = new OpenFileDialog())
+            string executable = AskForExecutable("Add a game");
+            if (executable != null)
             {
-                dialog.Filter = "Game executable (*.exe)|*.exe";
-                if (dialog.ShowDialog() == DialogResult.OK)
-                {
-                    AddProfile(dialog.FileName);
-                }
+                AddProfile(executable);
             }
         }
 
@@ -583,13 +591,10 @@ namespace FXAA_Tool
             {
                 return;
             }
-            using (OpenFileDialog dialog = new OpenFileDialog())
+            string executable = AskForExecutable("New place of " + FxaaStrings.GameName);
+            if (executable != null)
             {
-                dialog.Filter = "Game executable (*.exe)|*.exe";
-                if (dialog.ShowDialog() == DialogResult.OK)
-                {
-                    EditGamePath(dialog.FileName);
-                }
+                EditGamePath(executable);
             }
         }
 
