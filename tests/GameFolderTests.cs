@@ -15,7 +15,7 @@ namespace FXAA_Tool.Tests
             return folder;
         }
 
-        private static void AssertLinked(TestDb db, string game)
+        private static void AssertLinked(string game)
         {
             Assert.True(new FileInfo(Path.Combine(game, "d3d9.dll")).Attributes.HasFlag(FileAttributes.ReparsePoint));
             Assert.Equal("d3d9.dll", File.ReadAllText(Path.Combine(game, "d3d9.dll")));
@@ -43,7 +43,7 @@ namespace FXAA_Tool.Tests
                 Assert.Equal("Quake", TestDb.Control<ComboBox>(form, "GameListBox").Text);
                 Assert.Equal(3, TestDb.Control<TrackBar>(form, "GammaBar").Value);
             }
-            AssertLinked(db, game);
+            AssertLinked(game);
             Assert.Contains("#define Gamma 1.15", File.ReadAllLines(Path.Combine(game, "injFX_Settings", "injFxaaSettings.h")));
             Assert.Equal(game, db.Scalar("SELECT GamePath FROM GameList WHERE GameName='Quake'"));
             Assert.Equal(3L, db.Scalar("SELECT Gamma FROM ToneMap JOIN GameList USING (GameId) WHERE GameName='Quake'"));
@@ -63,7 +63,7 @@ namespace FXAA_Tool.Tests
                 TestDb.Call(form, "EditGamePath", Path.Combine(after, "Quake.exe"));
             }
             AssertEmpty(before);
-            AssertLinked(db, after);
+            AssertLinked(after);
             Assert.Equal(after, db.Scalar("SELECT GamePath FROM GameList WHERE GameName='Quake'"));
         }
 
