@@ -120,6 +120,22 @@ namespace FXAA_Tool.Tests
 
             Assert.ThrowsAny<Exception>(() => new FxaaWriter().WriteToGameDir());
             Assert.StartsWith("Sorry, WriteToGameDir returned an error.", db.Messages.Last());
+
+            FxaaStrings.GamePath = MakeGameFolder(db, "Doom");
+            File.WriteAllText(Path.Combine(FxaaStrings.GamePath, "d3d9.dll"), "Doom's d3d9.dll");
+            db.Messages.Clear();
+            Assert.ThrowsAny<Exception>(() => new FxaaWriter().WriteToGameDir());
+            Assert.StartsWith("Sorry, AddSymbolicLink returned an error.", db.Messages[1]);
+        }
+
+        [Fact]
+        public void RemoveLeavesAGameFileThatIsNoLink()
+        {
+            FxaaStrings.GamePath = MakeGameFolder(new TestDb(), "Doom");
+            File.WriteAllText(Path.Combine(FxaaStrings.GamePath, "dxgi.dll"), "Doom's dxgi.dll");
+
+            new FxaaWriter().RemoveFromGameDir();
+            Assert.Equal("Doom's dxgi.dll", File.ReadAllText(Path.Combine(FxaaStrings.GamePath, "dxgi.dll")));
         }
     }
 }

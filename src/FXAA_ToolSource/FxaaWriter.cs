@@ -1,4 +1,5 @@
 using System;
+using System.ComponentModel;
 using System.IO;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
@@ -25,7 +26,10 @@ namespace FXAA_Tool
         {
             try
             {
-                CreateSymbolicLink(symbolicLink, fileName, 0);
+                if (!CreateSymbolicLink(symbolicLink, fileName, 0))
+                {
+                    throw new Win32Exception(Marshal.GetLastWin32Error());
+                }
             }
             catch (Exception e)
             {
@@ -83,32 +87,32 @@ namespace FXAA_Tool
                     Directory.Delete(FxaaStrings.GamePath + "\\injFX_Settings", true);
                 }
 
-                if (File.Exists(FxaaStrings.GamePath + "\\" + Dx8File))
+                if (File.Exists(FxaaStrings.GamePath + "\\" + Dx8File) && File.GetAttributes(FxaaStrings.GamePath + "\\" + Dx8File).HasFlag(FileAttributes.ReparsePoint))
                 {
                     File.Delete(FxaaStrings.GamePath + "\\" + Dx8File);
                 }                
 
-                if (File.Exists(FxaaStrings.GamePath + "\\" + Dx9File))
+                if (File.Exists(FxaaStrings.GamePath + "\\" + Dx9File) && File.GetAttributes(FxaaStrings.GamePath + "\\" + Dx9File).HasFlag(FileAttributes.ReparsePoint))
                 {
                     File.Delete(FxaaStrings.GamePath + "\\" + Dx9File);                    
                 }
 
-                if (File.Exists(FxaaStrings.GamePath + "\\" + Dx10File))
+                if (File.Exists(FxaaStrings.GamePath + "\\" + Dx10File) && File.GetAttributes(FxaaStrings.GamePath + "\\" + Dx10File).HasFlag(FileAttributes.ReparsePoint))
                 {
                     File.Delete(FxaaStrings.GamePath + "\\" + Dx10File);
                 }
 
-                if (File.Exists(FxaaStrings.GamePath + "\\" + ENBConvert))
+                if (File.Exists(FxaaStrings.GamePath + "\\" + ENBConvert) && File.GetAttributes(FxaaStrings.GamePath + "\\" + ENBConvert).HasFlag(FileAttributes.ReparsePoint))
                 {
                     File.Delete(FxaaStrings.GamePath + "\\" + ENBConvert);
                 }
 
-                if (File.Exists(FxaaStrings.GamePath + "\\" + Dx9Shader))
+                if (File.Exists(FxaaStrings.GamePath + "\\" + Dx9Shader) && File.GetAttributes(FxaaStrings.GamePath + "\\" + Dx9Shader).HasFlag(FileAttributes.ReparsePoint))
                 {
                     File.Delete(FxaaStrings.GamePath + "\\" + Dx9Shader);
                 }
 
-                if (File.Exists(FxaaStrings.GamePath + "\\" + Dx10Shader))
+                if (File.Exists(FxaaStrings.GamePath + "\\" + Dx10Shader) && File.GetAttributes(FxaaStrings.GamePath + "\\" + Dx10Shader).HasFlag(FileAttributes.ReparsePoint))
                 {
                     File.Delete(FxaaStrings.GamePath + "\\" + Dx10Shader);
                 }
