@@ -6,57 +6,57 @@ namespace FXAA_Tool
     {
         public void CheckToggled()
         {
-            if (Convert.ToString(FormStrings.ANTI_ALIASING) != "0" && Convert.ToString(FormStrings.ANTI_ALIASING) != "1")
+            if (FormStrings.ANTI_ALIASING != "0" && FormStrings.ANTI_ALIASING != "1")
             {
                 FormStrings.ANTI_ALIASING = "0";
             }
 
-            if (Convert.ToString(FormStrings.PRE_SHARPEN) != "0" && Convert.ToString(FormStrings.PRE_SHARPEN) != "1")
+            if (FormStrings.PRE_SHARPEN != "0" && FormStrings.PRE_SHARPEN != "1")
             {
                 FormStrings.PRE_SHARPEN = "0";
             }
 
-            if (Convert.ToString(FormStrings.BLOOM) != "0" && Convert.ToString(FormStrings.BLOOM) != "1")
+            if (FormStrings.BLOOM != "0" && FormStrings.BLOOM != "1")
             {
                 FormStrings.BLOOM = "0";
             }
 
-            if (Convert.ToString(FormStrings.HDR) != "0" && Convert.ToString(FormStrings.HDR) != "1")
+            if (FormStrings.HDR != "0" && FormStrings.HDR != "1")
             {
                 FormStrings.HDR = "0";
             }
 
-            if (Convert.ToString(FormStrings.TECHNICOLOR) != "0" && Convert.ToString(FormStrings.TECHNICOLOR) != "1")
+            if (FormStrings.TECHNICOLOR != "0" && FormStrings.TECHNICOLOR != "1")
             {
                 FormStrings.TECHNICOLOR = "0";
             }
 
-            if (Convert.ToString(FormStrings.TONEMAP) != "0" && Convert.ToString(FormStrings.TONEMAP) != "1")
+            if (FormStrings.TONEMAP != "0" && FormStrings.TONEMAP != "1")
             {
                 FormStrings.TONEMAP = "0";
             }
 
-            if (Convert.ToString(FormStrings.SEPIA) != "0" && Convert.ToString(FormStrings.SEPIA) != "1")
+            if (FormStrings.SEPIA != "0" && FormStrings.SEPIA != "1")
             {
                 FormStrings.SEPIA = "0";
             }
 
-            if (Convert.ToString(FormStrings.ANAGLYPH) != "0" && Convert.ToString(FormStrings.ANAGLYPH) != "1")
+            if (FormStrings.ANAGLYPH != "0" && FormStrings.ANAGLYPH != "1")
             {
                 FormStrings.ANAGLYPH = "0";
             }
 
-            if (Convert.ToString(FormStrings.VIGNETTE) != "0" && Convert.ToString(FormStrings.VIGNETTE) != "1")
+            if (FormStrings.VIGNETTE != "0" && FormStrings.VIGNETTE != "1")
             {
                 FormStrings.VIGNETTE = "0";
             }
 
-            if (Convert.ToString(FormStrings.POST_SHARPEN) != "0" && Convert.ToString(FormStrings.POST_SHARPEN) != "1")
+            if (FormStrings.POST_SHARPEN != "0" && FormStrings.POST_SHARPEN != "1")
             {
                 FormStrings.POST_SHARPEN = "0";
             }
 
-            if (Convert.ToString(FormStrings.LIMITER) != "0" && Convert.ToString(FormStrings.LIMITER) != "1")
+            if (FormStrings.LIMITER != "0" && FormStrings.LIMITER != "1")
             {
                 FormStrings.LIMITER = "0";
             }
@@ -67,13 +67,13 @@ namespace FXAA_Tool
                 FormStrings.FXAA_QUALITY__PRESET = "1";
             }
 
-            if (Convert.ToString(FormStrings.highQualitySharpen) != "0" && Convert.ToString(FormStrings.highQualitySharpen) != "1")
+            if (FormStrings.highQualitySharpen != "0" && FormStrings.highQualitySharpen != "1")
             {
                 FormStrings.highQualitySharpen = "0";
             }
 
             if (FormStrings.BloomPresetToggle == null ||
-               Convert.ToString(FormStrings.BloomPresetToggle) != "0" && Convert.ToString(FormStrings.BloomPresetToggle) != "1")
+               FormStrings.BloomPresetToggle != "0" && FormStrings.BloomPresetToggle != "1")
             {
                 FormStrings.BloomPresetToggle = "0";
             }

@@ -553,8 +553,7 @@ namespace FXAA_Tool
                 try
                 {
                     connection.Open();
-                    string stm = QueryString;
-                    using (var cmd = new SQLiteCommand(stm, connection))
+                    using (var cmd = new SQLiteCommand(QueryString, connection))
                     {
                         cmd.Parameters.AddRange(parameters);
                         using (SQLiteDataReader read = cmd.ExecuteReader())
