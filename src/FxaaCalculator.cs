@@ -204,18 +204,18 @@ namespace FXAA_Tool
         {
             if (FormStrings.BloomPreset != null && FormStrings.BloomThreshold != null && FormStrings.BloomPower != null && FormStrings.BloomWidth != null)
             {
-                float bloomPSPreset;
+                float bloomPreset;
                 float bloomThreshold;
                 float bloomPower;
                 float bloomWidth;
 
                 if (FormStrings.BloomPresetToggle == "1")
                 {
-                    bloomPSPreset = float.Parse(FormStrings.BloomPreset);
+                    bloomPreset = float.Parse(FormStrings.BloomPreset);
 
-                    FormStrings.BloomThresholdCalc = Convert.ToString(22 - (bloomPSPreset * 0.875)).Replace(",", ".");
-                    FormStrings.BloomPowerCalc = Convert.ToString((bloomPSPreset * 0.223) + 1).Replace(",", ".");
-                    FormStrings.BloomWidthCalc = Convert.ToString(bloomPSPreset * 0.0071).Replace(",", ".");
+                    FormStrings.BloomThresholdCalc = Convert.ToString(22 - (bloomPreset * 0.875)).Replace(",", ".");
+                    FormStrings.BloomPowerCalc = Convert.ToString((bloomPreset * 0.223) + 1).Replace(",", ".");
+                    FormStrings.BloomWidthCalc = Convert.ToString(bloomPreset * 0.0071).Replace(",", ".");
 
                     FormStrings.BloomThreshold = FormStrings.BloomPreset;
                     FormStrings.BloomPower = FormStrings.BloomPreset;

@@ -37,18 +37,18 @@ namespace FXAA_Tool
             {
                 try
                 {
-                    int isReading = 0;
+                    int lineNumber = 0;
                     string readLine;
 
                     using (StreamReader sr = new StreamReader(FxaaStrings.userSettings))
                     {
                         while ((readLine = sr.ReadLine()) != null)
                         {
-                            if (readLine.Length >= 1 && isReading <= 46)
+                            if (readLine.Length >= 1 && lineNumber <= 46)
                             {
                                 readLine = readLine.Substring(readLine.Length - 1);
 
-                                switch (isReading)
+                                switch (lineNumber)
                                 {
                                     case 0:
                                         FormStrings.ANTI_ALIASING = readLine;
@@ -239,11 +239,11 @@ namespace FXAA_Tool
                                         break;
                                 }
                             }
-                            else if (isReading == 47)
+                            else if (lineNumber == 47)
                             {
                                 FormStrings.ColorTone = readLine;
                             }
-                            else if (isReading == 48)
+                            else if (lineNumber == 48)
                             {
                                 FormStrings.Fog_Color = readLine;
 
@@ -254,7 +254,7 @@ namespace FXAA_Tool
                                 break;
                             }
 
-                            isReading++;
+                            lineNumber++;
                         }
 
                         sr.Close();

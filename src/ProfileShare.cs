@@ -8,7 +8,7 @@ namespace FXAA_Tool
     {
         public void ProfileExport()
         {
-            var profitem =
+            var profile =
                 FxaaStrings.GameName + "\r\n" +
                     
                 FxaaAntiAliasing.ANTI_ALIASING + "\r\n" + 
@@ -115,7 +115,7 @@ namespace FXAA_Tool
                 FxaaStrings.GameProfile = FxaaStrings.FxaaPath + @"\profiles\" + FxaaStrings.GameName + ".profile";
                 using (var writer = new StreamWriter(FxaaStrings.GameProfile))
                 {
-                    writer.WriteLine(profitem);
+                    writer.WriteLine(profile);
                 }
             }
             catch (Exception ex)

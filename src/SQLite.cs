@@ -11,7 +11,7 @@ namespace FXAA_Tool
         private static string _DataType;
         private static string _ColumnName;
         private static bool _ColumnFound;
-        private static string NeedsUpdate;
+        private static string FoundTable;
         private static readonly List<SQLiteParameter> Parameters = new List<SQLiteParameter>();
 
         private static string QueryString
@@ -101,11 +101,11 @@ namespace FXAA_Tool
 
         public void DbUpdates()
         {
-            NeedsUpdate = null;
+            FoundTable = null;
             DataType = "UPDATE";
             QueryString = "SELECT name FROM sqlite_master WHERE type='table' AND name='CustomShader'";
             Read();
-            if (NeedsUpdate == null)
+            if (FoundTable == null)
             {
                 QueryString = "CREATE TABLE IF NOT EXISTS CustomShader(" +
                               "GameId INTEGER PRIMARY KEY NOT NULL, UseCustom INTEGER NOT NULL DEFAULT 0, " +
@@ -124,11 +124,11 @@ namespace FXAA_Tool
                 }
                 FxaaStrings.INT32_QueryResultList.Clear();
             }
-            NeedsUpdate = null;
+            FoundTable = null;
             DataType = "UPDATE";
             QueryString = "SELECT name FROM sqlite_master WHERE type='table' AND name='ShaderChain'";
             Read();
-            if (NeedsUpdate == null)
+            if (FoundTable == null)
             {
                 QueryString = "CREATE TABLE IF NOT EXISTS ShaderChain(" +
                               "GameId INTEGER PRIMARY KEY NOT NULL, Shader1 TEXT NOT NULL DEFAULT HDRPass, " +
@@ -162,11 +162,11 @@ namespace FXAA_Tool
                 QueryString = "ALTER TABLE ShaderChain ADD COLUMN Shader9 TEXT NOT NULL DEFAULT CustomPass";
                 Write();
             } else ColumnFound = false;
-            NeedsUpdate = null;
+            FoundTable = null;
             DataType = "UPDATE";
             QueryString = "SELECT name FROM sqlite_master WHERE type='table' AND name='Noise'";
             Read();
-            if (NeedsUpdate == null)
+            if (FoundTable == null)
             {
                 QueryString = "CREATE TABLE IF NOT EXISTS Noise(" +
                               "GameId INTEGER PRIMARY KEY NOT NULL, UseNoise INTEGER NOT NULL DEFAULT 0, " +
@@ -184,11 +184,11 @@ namespace FXAA_Tool
                 }
                 FxaaStrings.INT32_QueryResultList.Clear();
             }
-            NeedsUpdate = null;
+            FoundTable = null;
             DataType = "UPDATE";
             QueryString = "SELECT name FROM sqlite_master WHERE type='table' AND name='Radial'";
             Read();
-            if (NeedsUpdate == null)
+            if (FoundTable == null)
             {
                 QueryString = "CREATE TABLE IF NOT EXISTS Radial(" +
                               "GameId INTEGER PRIMARY KEY NOT NULL, UseRadial INTEGER NOT NULL DEFAULT 0, " +
@@ -204,11 +204,11 @@ namespace FXAA_Tool
                 }
                 FxaaStrings.INT32_QueryResultList.Clear();
             }
-            NeedsUpdate = null;
+            FoundTable = null;
             DataType = "UPDATE";
             QueryString = "SELECT name FROM sqlite_master WHERE type='table' AND name='ScanLines'";
             Read();
-            if (NeedsUpdate == null)
+            if (FoundTable == null)
             {
                 QueryString = "CREATE TABLE IF NOT EXISTS ScanLines(" +
                               "GameId INTEGER PRIMARY KEY NOT NULL, UseScanLines INTEGER NOT NULL DEFAULT 0, " +
@@ -556,56 +556,56 @@ namespace FXAA_Tool
                     using (var cmd = new SQLiteCommand(QueryString, connection))
                     {
                         cmd.Parameters.AddRange(parameters);
-                        using (SQLiteDataReader read = cmd.ExecuteReader())
+                        using (SQLiteDataReader reader = cmd.ExecuteReader())
                         {
-                            byte getValue = 0;
-                            while (read.Read())
+                            byte column = 0;
+                            while (reader.Read())
                             {
                                 if (DataType == "ID")
                                 {
-                                    FxaaStrings.INT32_QueryResultList.Add(read.GetInt32(0));
+                                    FxaaStrings.INT32_QueryResultList.Add(reader.GetInt32(0));
                                     continue;
                                 }
 
                                 if (DataType == "LIST")
                                 {
-                                    FxaaStrings.GameList.Add(read.GetString(0));
+                                    FxaaStrings.GameList.Add(reader.GetString(0));
                                     continue;
                                 }
 
                                 if (DataType == "UPDATE")
                                 {
-                                    NeedsUpdate = read.GetString(0);
+                                    FoundTable = reader.GetString(0);
                                     continue;
                                 }
 
-                                while (getValue < read.FieldCount)
+                                while (column < reader.FieldCount)
                                 {
                                     if (DataType == "ALTER")
-                                        if (read.GetName(getValue).Equals(ColumnName,StringComparison.InvariantCultureIgnoreCase)) 
+                                        if (reader.GetName(column).Equals(ColumnName,StringComparison.InvariantCultureIgnoreCase)) 
                                         {
                                             ColumnFound = true;
-                                            getValue++;
+                                            column++;
                                         } else
                                         {
                                             ColumnFound = false;
-                                            getValue++;
+                                            column++;
                                         }
 
                                     if (DataType == "BYTE")
                                     {
-                                        FxaaStrings.BYTE_QueryResultList.Add(read.GetByte(getValue));
-                                        getValue++;
+                                        FxaaStrings.BYTE_QueryResultList.Add(reader.GetByte(column));
+                                        column++;
                                     }
                                     if (DataType == "INT32")
                                     {
-                                        FxaaStrings.INT32_QueryResultList.Add(read.GetInt32(getValue));
-                                        getValue++;
+                                        FxaaStrings.INT32_QueryResultList.Add(reader.GetInt32(column));
+                                        column++;
                                     }
                                     if (DataType == "STRING")
                                     {
-                                        FxaaStrings.STRING_QueryResultList.Add(read.GetString(getValue));
-                                        getValue++;
+                                        FxaaStrings.STRING_QueryResultList.Add(reader.GetString(column));
+                                        column++;
                                     }
                                 }
                             }
@@ -633,8 +633,8 @@ namespace FXAA_Tool
                     var command = connection.CreateCommand();
                     command.CommandText = QueryString;
                     command.Parameters.AddRange(parameters);
-                    SQLiteDataReader write = command.ExecuteReader();
-                    write.Close();
+                    SQLiteDataReader reader = command.ExecuteReader();
+                    reader.Close();
                 }
                 catch (Exception e)
                 {
