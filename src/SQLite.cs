@@ -559,7 +559,8 @@ namespace FXAA_Tool
                         using (SQLiteDataReader reader = cmd.ExecuteReader())
                         {
                             byte column = 0;
-                            while (reader.Read())
+                            // The ALTER check reads only the column names, which a table without rows has too.
+                            while (reader.Read() || (DataType == "ALTER" && column == 0))
                             {
                                 if (DataType == "ID")
                                 {
@@ -588,7 +589,6 @@ namespace FXAA_Tool
                                             column++;
                                         } else
                                         {
-                                            ColumnFound = false;
                                             column++;
                                         }
 

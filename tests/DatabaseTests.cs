@@ -26,6 +26,18 @@ namespace FXAA_Tool.Tests
         }
 
         [Fact]
+        public void DbUpdatesFindsAColumnThatIsNotTheLastOrInATableWithoutRows()
+        {
+            var db = new TestDb();
+            db.Exec("ALTER TABLE Vignette ADD COLUMN Later INTEGER");
+            db.Exec("DELETE FROM ToneMap");
+
+            new SQLite().DbUpdates();
+            new SQLite().DbUpdates();
+            Assert.Empty(db.Messages);
+        }
+
+        [Fact]
         public void TheShippedRowHoldsTheDefaultsThatTheClassesGive()
         {
             new TestDb();
