@@ -23,11 +23,13 @@ namespace FXAA_Tool
                 EventLog.CreateEventSource(strSource, strSource); 
 
             // Create the EventLog instance 
-            EventLog objEvent = new EventLog(); 
-            objEvent.Source = strSource; 
+            using (EventLog objEvent = new EventLog()) 
+            { 
+                objEvent.Source = strSource; 
 
-            // Write the Exception information into the EventLog 
-            objEvent.WriteEntry(ErrorDescription, EventLogEntryType.Error); 
+                // Write the Exception information into the EventLog 
+                objEvent.WriteEntry(ErrorDescription, EventLogEntryType.Error); 
+            } 
         } 
     } 
 }
