@@ -65,7 +65,7 @@ namespace FXAA_Tool
         /// The Calculated fxaaQualitySubpix variable. 
         /// 
         /// Calculated and get on execution of Tool. 
-        /// Values from 0.0777 to 0.6993, default value is 0.5555 
+        /// Values from 0.0777 to 0.6993, default value is 0.3885 
         /// </summary> 
         private static string _fxaaQualitySubpixCalc; 
         public static string fxaaQualitySubpixCalc 
@@ -81,7 +81,7 @@ namespace FXAA_Tool
             if (fxaaQualitySubpix < 1 || fxaaQualitySubpix > 9) 
             { 
                 fxaaQualitySubpix = 5; 
-                fxaaQualitySubpixCalc = "0.5555"; 
+                fxaaQualitySubpixCalc = "0.3885"; 
             } 
             else  // Calculation of the fxaaQualitySubpixCalc variable 
             { 

@@ -115,7 +115,7 @@ namespace FXAA_Tool
         private void FxaaDefaults()
         {
             FormStrings.fxaaQualitySubpix = "5";
-            FormStrings.fxaaQualitySubpixCalc = "0.5555";
+            FormStrings.fxaaQualitySubpixCalc = "0.3885";
             FormStrings.fxaaQualityEdgeThreshold = "5";
             FormStrings.fxaaQualityEdgeThresholdCalc = "0.1921";
             FormStrings.fxaaQualityEdgeThresholdMin = "5";
@@ -161,11 +161,11 @@ namespace FXAA_Tool
             FormStrings.AverageBlurCalc = "0.05";
             FormStrings.CoefficientsBlur = "1";
             FormStrings.CoefficientsBlurCalc = "1.33";
-            FormStrings.CoefficientsOriginalCalc = "1.33";
+            FormStrings.CoefficientsOriginalCalc = "2.33";
             FormStrings.SharpenEdge = "1";
-            FormStrings.SharpenEdgeCalc = "0.05";
+            FormStrings.SharpenEdgeCalc = "0.205";
             FormStrings.SharpenContour = "1";
-            FormStrings.SharpenContourCalc = "0.0125";
+            FormStrings.SharpenContourCalc = "0.055";
         }
 
         public void HDRCalc()
@@ -253,7 +253,7 @@ namespace FXAA_Tool
             FormStrings.BloomThreshold = "5";
             FormStrings.BloomThresholdCalc = "17.625";
             FormStrings.BloomPower = "5";
-            FormStrings.BloomPowerCalc = "1.115";
+            FormStrings.BloomPowerCalc = "2.115";
             FormStrings.BloomWidth = "5";
             FormStrings.BloomWidthCalc = "0.0355";
         }
@@ -352,7 +352,7 @@ namespace FXAA_Tool
             FormStrings.Saturation = "5";
             FormStrings.SaturationCalc = "0";
             FormStrings.Bleach = "5";
-            FormStrings.BleachCalc = "0";
+            FormStrings.BleachCalc = "0.5";
             FormStrings.Defog = "5";
             FormStrings.DefogCalc = "0";
         }
@@ -487,7 +487,7 @@ namespace FXAA_Tool
         private void PostSharpDefaults()
         {
             FormStrings.Sharpen = "1";
-            FormStrings.SharpenCalc = "0.025";
+            FormStrings.SharpenCalc = "0.014";
         }
 
         public void FinalLimiterCalc()
@@ -515,8 +515,8 @@ namespace FXAA_Tool
         private void FinalLimiterDefaults()
         {
             FormStrings.LimiterStrenght = "1";
-            FormStrings.LimiterMinStrenghtCalc = "0.000f";
-            FormStrings.LimiterMaxStrenghtCalc = "1.000f";
+            FormStrings.LimiterMinStrenghtCalc = "0.01";
+            FormStrings.LimiterMaxStrenghtCalc = "0.99";
         }
     }
 }

@@ -58,7 +58,7 @@ namespace FXAA_Tool
             if (LimiterMinStrength < 1 || LimiterMinStrength > 9)
             {
                 LimiterMinStrength = 1;
-                LimiterMinStrengthCalc = "0.000f";
+                LimiterMinStrengthCalc = "0.01";
             }
             else
                 LimiterMinStrengthCalc = Convert.ToString(0.000f + LimiterMinStrength * 0.010f).Replace(",", ".");
@@ -81,7 +81,7 @@ namespace FXAA_Tool
             if (LimiterMaxStrength < 1 || LimiterMaxStrength > 9)
             {
                 LimiterMaxStrength = 1;
-                LimiterMaxStrengthCalc = "1.000f";
+                LimiterMaxStrengthCalc = "0.99";
             }
             else
                 LimiterMaxStrengthCalc = Convert.ToString(1.000f - LimiterMaxStrength * 0.010f).Replace(",", ".");

@@ -80,7 +80,7 @@ namespace FXAA_Tool
             if (NoiseStrength < 1 || NoiseStrength > 9)
             {
                 NoiseStrength = 1;
-                NoiseStrengthCalc = "0.11";
+                NoiseStrengthCalc = "0.101";
             }
             else
                 NoiseStrengthCalc = Convert.ToString(0.05 + NoiseStrength * 0.051).Replace(",", ".");

@@ -147,7 +147,7 @@ namespace FXAA_Tool
             if (SharpenEdge < 1 || SharpenEdge > 9)
             {
                 SharpenEdge = 1;
-                SharpenEdgeCalc = "0.05";
+                SharpenEdgeCalc = "0.205";
             }
             else
                 SharpenEdgeCalc = Convert.ToString(0.18 + SharpenEdge * 0.025).Replace(",", ".");
@@ -170,7 +170,7 @@ namespace FXAA_Tool
             if (SharpenContour < 1 || SharpenContour > 9 )
             {
                 SharpenContour = 1;
-                SharpenContourCalc = "0.0125";
+                SharpenContourCalc = "0.055";
             }
             else
                 SharpenContourCalc = Convert.ToString(0.05 + SharpenContour * 0.005).Replace(",", ".");
@@ -193,7 +193,7 @@ namespace FXAA_Tool
             if (Sharpen < 1 || Sharpen > 9 )
             {
                 Sharpen = 1;
-                SharpenCalc = "0.025";
+                SharpenCalc = "0.014";
             }
             else
                 SharpenCalc = Convert.ToString(Sharpen * 0.014).Replace(",", ".");

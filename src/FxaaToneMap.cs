@@ -152,7 +152,7 @@ namespace FXAA_Tool
             if (Bleach < 1 || Bleach > 9)
             {
                 Bleach = 5;
-                BleachCalc = "0";
+                BleachCalc = "0.5";
             }
             else
             {

@@ -62,7 +62,7 @@ namespace FXAA_Tool
             if (VignetteRadius < 1 || VignetteRadius > 9)
             {
                 VignetteRadius = 1;
-                VignetteRadiusCalc = "-0.985";
+                VignetteRadiusCalc = "0.985";
             }
             else
             {
